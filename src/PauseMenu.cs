@@ -2,6 +2,11 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class PauseMenu : MonoBehaviour {
+	public bool pauseEnabled;
+	public float MenuScale;
+	public Font MenuFont;
+	public Font OptionFont;
+	public string mainMenuSceneName;
 
 	public virtual void Start () {	
 		pauseEnabled = false;

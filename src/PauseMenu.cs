@@ -35,10 +35,9 @@ public partial class PauseMenu : MonoBehaviour {
 	}
 
 	public virtual void OnGUI () {
-		// The division is integer before CeilToInt, so a 1080-pixel screen gives size 83.
-		GUI.skin.box.fontSize = Mathf.CeilToInt(Screen.height/13);
+		GUI.skin.box.fontSize = Mathf.CeilToInt(Screen.height/13f);
 		GUI.skin.box.font = MenuFont;
-		GUI.skin.button.fontSize = Mathf.CeilToInt(Screen.height/16);
+		GUI.skin.button.fontSize = Mathf.CeilToInt(Screen.height/16f);
 		GUI.skin.button.font = OptionFont;
 
 		if (pauseEnabled == true) {

@@ -24,6 +24,7 @@ public class PauseMenuTests {
 		Assert.Equal((1f, 1f, false), (Time.timeScale, AudioListener.volume, menu.pauseEnabled));
 		Assert.Contains("Pause Menu Rect { x = 240, y = 135, width = 1440, height = 810 }", Frame("escape"));
 		Assert.Equal((0f, 0f, true), (Time.timeScale, AudioListener.volume, Cursor.visible));
+		Assert.Equal((84, 68), (GUI.skin.box.fontSize, GUI.skin.button.fontSize));
 		Assert.Equal("", Frame("escape"));
 		Assert.Equal((1f, 1f, false), (Time.timeScale, AudioListener.volume, Cursor.visible));
 	}

@@ -14,7 +14,7 @@ public partial class PauseMenu : MonoBehaviour {
 		// pause menu would otherwise start frozen and silent.
 		Time.timeScale = 1.0f;
 		AudioListener.volume = 1;
-		Cursor.visible = true;
+		Cursor.visible = false;
 		MenuScale = 0.75f;
 	}
 

@@ -21,7 +21,7 @@ public class PauseMenuTests {
 		Time.timeScale = 0;
 		AudioListener.volume = 0;
 		menu.Start();
-		Assert.Equal((1f, 1f, false), (Time.timeScale, AudioListener.volume, menu.pauseEnabled));
+		Assert.Equal((1f, 1f, false, false), (Time.timeScale, AudioListener.volume, menu.pauseEnabled, Cursor.visible));
 		Assert.Contains("Pause Menu Rect { x = 240, y = 135, width = 1440, height = 810 }", Frame("escape"));
 		Assert.Equal((0f, 0f, true), (Time.timeScale, AudioListener.volume, Cursor.visible));
 		Assert.Equal((84, 68), (GUI.skin.box.fontSize, GUI.skin.button.fontSize));

@@ -48,7 +48,7 @@ public partial class PauseMenu : MonoBehaviour {
 			GUI.color = Color.white;
 			// The three buttons are each a quarter of the panel height, stacked from a quarter
 			// above centre.
-			if (GUI.Button (new Rect(Screen.width/2 - (Screen.width * 0.75f)/2,Screen.height/2 - (Screen.height * MenuScale)/4,Screen.width * MenuScale,Screen.height * MenuScale/4), "Resume Game") && pauseEnabled == true) {
+			if (GUI.Button (new Rect(Screen.width/2 - (Screen.width * MenuScale)/2,Screen.height/2 - (Screen.height * MenuScale)/4,Screen.width * MenuScale,Screen.height * MenuScale/4), "Resume Game") && pauseEnabled == true) {
 				pauseEnabled = false;
 				Time.timeScale = 1.0f;
 				Cursor.visible = false;
